@@ -1,0 +1,32 @@
+using System.Runtime.Serialization;
+
+namespace Mvcmode
+{
+    /// <summary>
+    /// 微信JsApi TiKect
+    /// </summary>
+    [DataContract]
+    public class Jsapi_ticket
+    {
+        /// <summary>
+        /// errcode
+        /// </summary>
+        [DataMember]
+        public int errcode { get; set; }
+        /// <summary>
+        /// errmsg
+        /// </summary>
+        [DataMember]
+        public string errmsg { get; set; }
+        /// <summary>
+        /// ticket
+        /// </summary>
+        [DataMember]
+        public string ticket { get; set; }
+        /// <summary>
+        /// expires_in
+        /// </summary>
+        [DataMember]
+        public long expires_in { get; set; }
+    }
+}

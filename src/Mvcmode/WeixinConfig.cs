@@ -1,0 +1,9 @@
+namespace Mvcmode
+{
+    public class WeixinConfig
+    {
+        public string AppId { get; set; }
+        public string AppSecret { get; set; }
+        public string PayApi { get; set; }
+    }
+}
